@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace ZenFulcrum.EmbeddedBrowser {
+	/// <summary>
+	/// Declares the type with an empty body; attaching it adds no behaviour.
+	/// </summary>
+	public class CursorRendererOS : MonoBehaviour {
+		public CursorRendererOS() {
+		}
+	}
+}
