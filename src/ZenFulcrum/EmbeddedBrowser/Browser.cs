@@ -23,13 +23,13 @@ namespace ZenFulcrum.EmbeddedBrowser {
 		public void GoForward() {
 		}
 
-		public void LoadURL(string STR) {
+		public void LoadURL(string url) {
 		}
 
-		public void EvalJS(string STR) {
+		public void EvalJS(string script) {
 		}
 
-		public void LoadURL(string STR, bool b) {
+		public void LoadURL(string url, bool b) {
 		}
 
 		public void Stop() {
@@ -41,7 +41,7 @@ namespace ZenFulcrum.EmbeddedBrowser {
 		/// <summary>
 		/// The callback is never stored or invoked.
 		/// </summary>
-		public void RegisterFunction(string str, JSCallback callback) {
+		public void RegisterFunction(string name, JSCallback callback) {
 		}
 	}
 }
